@@ -1,0 +1,312 @@
+using System;
+using System.Collections.Generic;
+using CyrorelFrawork;
+using System.Drawing;
+using System.IO;
+
+namespace Folder_iChanger
+{
+   public class VelratixIconsManager:IDisposable
+    {
+       /// <summary>
+       /// احجام الصور المعروضة من الايقونة(المنتقاة)
+       /// </summary>
+       public Icon[] GetAllIconSize(Icon MyIcon,bool SortDESC )
+       {
+           int[] ZZ = null;
+           try
+           {
+               ZZ = this.SizesOf(MyIcon, SortDESC);
+           }
+           catch { }
+
+           // An icon whose sizes cannot be read yields null, not an empty array.
+           if (ZZ == null || ZZ.Length < 1)
+               return null;
+           List<Icon> TT = new List<Icon>();
+
+           try
+           {
+               // The large image goes first when present; without it the null Bitmap makes
+               // BitmapToIcon throw and nothing is added.
+               TT.Add(this.BitmapToIcon(this.ExtractVistaIcon(MyIcon)));
+           }
+           catch { }
+
+           foreach (int z in ZZ)
+           {
+               try
+               {
+                   Size PK = new Size(z, z);
+                   Icon GG = new Icon(MyIcon, PK);
+
+                   // new Icon(icon, size) picks the nearest image, so only exact matches are kept.
+                   if (GG.Size == PK)
+                       TT.Add(GG);
+               }
+               catch { }
+           }
+
+           if (TT.Count > 0)
+               return TT.ToArray();
+
+           return null;
+       }
+       /// <summary>
+       /// الاحجام المتوفرة
+       /// </summary>
+       public int[] SizesOf(Icon MyIcon, bool SortDESC)
+       {
+           List<int> LL = new List<int>();
+           Icon[] ICCC = null;
+           try
+           {
+               ICCC = VelratixIcons.SplitIcon(MyIcon);
+               foreach (Icon II in ICCC)
+               {
+                   // Images of one width with different color depths count once.
+                   if (!LL.Contains(II.Width))
+                       LL.Add(II.Width);
+
+               }
+           }
+           catch
+           {
+           }
+           // A failed split leaves the list empty or partial, so an empty array can be returned.
+           LL.Sort();
+           if (SortDESC)
+           {
+               return LL.ToArray();
+           }
+           else
+           {
+               List<int> ll2 = new List<int>();
+               //-----العكس
+               for (int g = LL.Count - 1; g >= 0; g--)
+               {
+                   ll2.Add(LL[g]);
+               }
+               return ll2.ToArray();
+
+           }
+       }
+       /// <summary>
+       /// اعطاء اول ايقونة
+       /// </summary>
+       public Icon GetFirstIcon(Icon MyIcon)
+       {
+           List<Icon> I = new List<Icon>();
+           try
+           {
+               // AddRange throws when GetAllIconSize returns null, which ends with null here.
+               I.AddRange(this.GetAllIconSize(MyIcon, false));
+           }
+           catch { }
+           if (I.Count > 0)
+               return I[0];
+           return null;
+       }
+       public Icon[] GetAllIconSize(String FilePath, bool SortDESC)
+       {
+           Icon I = new Icon(FilePath);
+           return this.GetAllIconSize(I, SortDESC);
+
+       }
+       /// <summary>
+       ///  Convert List Of Icons To List OF Bitmaps
+       /// </summary>
+       public Bitmap[] IconListToBitmapList(Icon[] MyIcons)
+       {
+           List<Bitmap> BB = new List<Bitmap>();
+           // MyIcons must not be null; icons that fail to convert are left out.
+           foreach (Icon II in MyIcons)
+           {
+               try
+               {
+                   BB.Add(II.ToBitmap());
+               }
+               catch { }
+           }
+           if (BB.Count > 0)
+               return BB.ToArray();
+           return null;
+       }
+       /// <summary>
+       /// GET Icon From *.ICO File
+       /// </summary>
+       public Icon GetIconFromIcoFile(String FilePath)
+       {
+           if (FilePath == string.Empty)
+               return null;
+           Icon I = null;
+           try
+           {
+               I = new Icon(FilePath);
+
+           }
+           catch {
+
+           }
+
+           return I;
+       }
+       /// <summary>
+       /// Return Icons From exe file
+       /// </summary>
+       public Icon[] GetIconsFromExeFile(String FilePath)
+       {
+           List<Icon> II = new List<Icon>();
+           if (FilePath == string.Empty)
+               return null;
+           try
+           {
+               VelratixIcons MM = new VelratixIcons(FilePath);
+               if (MM.IconCount > 0)
+               {
+                   for (int h = 0; h < MM.IconCount; h++)
+                   {
+                       // A failing index is skipped and the remaining icons are still collected.
+                       try
+                       {
+                           II.Add(MM.GetIcon(h));
+                       }
+                       catch { }
+                   }
+               }
+               MM.Dispose();
+           }
+           catch { }
+           // Returns null rather than an empty array when nothing could be read.
+           if (II.Count > 0)
+               return II.ToArray();
+           return null;
+       }
+       /// <summary>
+       /// Convert Icon To Bitmap(PNG)
+       /// </summary>
+       public Bitmap IconToBitmap(Icon MyIcon)
+       {
+           if (MyIcon != null)
+               return MyIcon.ToBitmap();
+           return null;
+       }
+       /// <summary>
+       /// Convert PNG TO Icon
+       /// </summary>
+       public Icon BitmapToIcon(Bitmap MyImage)
+       {
+           // The Icon from FromHandle does not own this handle, so disposing the Icon does not
+           // release it.
+           IntPtr Hicon = MyImage.GetHicon();
+           Icon I = Icon.FromHandle(Hicon);
+           return I;
+       }
+
+       #region Members of IDisposable
+
+       public void Dispose()
+       {
+
+       }
+       #endregion
+
+
+
+
+       public Bitmap ExtractVistaIcon(Icon icoIcon)
+       {
+           Bitmap bmpPngExtracted = null;
+           try
+           {
+               byte[] srcBuf = null;
+               using (MemoryStream stream = new MemoryStream())
+               {
+                   icoIcon.Save(stream);
+                   srcBuf = stream.ToArray();
+               }
+               // ICO header: the image count is the 16-bit value at byte 4, and 16-byte directory
+               // entries start at byte 6.
+               int iCount = BitConverter.ToInt16(srcBuf, 4);
+               for (int iIndex = 0; iIndex < iCount; iIndex++)
+               {
+                   // Entry fields are width at +0, height at +1, bit count at +6, data size at +8
+                   // and data offset at +12; entry 2 starts at 6+16*2=38, so its offset field is
+                   // at 50.
+                   int iWidth = srcBuf[6 + 16 * iIndex];
+                   int iHeight = srcBuf[6 + 16 * iIndex + 1];
+                   int iBitCount = BitConverter.ToInt16(srcBuf, 6 + 16
+                   * iIndex + 6);
+                   // A width and height byte of 0 means 256 pixels; only the first 32-bit 256x256
+                   // entry is taken.
+                   if (iWidth == 0
+                   && iHeight == 0
+                   && iBitCount == 32)
+                   {
+                       int iImageSize = BitConverter.ToInt32(srcBuf,
+                       6 + 16 * iIndex + 8);
+                       int iImageOffset = BitConverter.ToInt32(srcBuf,
+                       6 + 16 * iIndex + 12);
+                       // The stream stays open because a Bitmap read from a stream needs it for
+                       // its whole lifetime.
+                       MemoryStream destStream = new MemoryStream();
+                       BinaryWriter writer = new BinaryWriter(destStream);
+                       writer.Write(srcBuf, iImageOffset, iImageSize);
+                       destStream.Seek(0, SeekOrigin.Begin);
+                       bmpPngExtracted = new Bitmap(destStream);
+                       break;
+                   }
+               }
+           }
+           catch
+           {
+               return null;
+           }
+           // Stays null when the saved icon has no 32-bit 256x256 entry.
+           return bmpPngExtracted;
+       }
+       public Icon ExtractVistaIconAsIcon(Icon icoIcon)
+       {
+           Icon ICC = null;
+           try
+           {
+               byte[] srcBuf = null;
+               using (MemoryStream stream = new MemoryStream())
+               {
+                   icoIcon.Save(stream);
+                   srcBuf = stream.ToArray();
+               }
+               int iCount = BitConverter.ToInt16(srcBuf, 4);
+               for (int iIndex = 0; iIndex < iCount; iIndex++)
+               {
+                   int iWidth = srcBuf[6 + 16 * iIndex];
+                   int iHeight = srcBuf[6 + 16 * iIndex + 1];
+                   int iBitCount = BitConverter.ToInt16(srcBuf, 6 + 16
+                   * iIndex + 6);
+                   // This is the same entry search as ExtractVistaIcon, but the raw image bytes
+                   // are loaded as an Icon.
+                   if (iWidth == 0
+                   && iHeight == 0
+                   && iBitCount == 32)
+                   {
+                       int iImageSize = BitConverter.ToInt32(srcBuf,
+                       6 + 16 * iIndex + 8);
+                       int iImageOffset = BitConverter.ToInt32(srcBuf,
+                       6 + 16 * iIndex + 12);
+                       MemoryStream destStream = new MemoryStream();
+                       BinaryWriter writer = new BinaryWriter(destStream);
+                       writer.Write(srcBuf, iImageOffset, iImageSize);
+                       destStream.Seek(0, SeekOrigin.Begin);
+                       ICC = new Icon(destStream);
+                       break;
+                   }
+               }
+           }
+           catch
+           {
+               return null;
+           }
+           return ICC;
+       }
+    }
+}

@@ -1,0 +1,286 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace PelleLia
+{
+    /// <summary>
+    /// Link-style label whose colour, icon and underline follow the mouse: normal when idle or
+    /// after release, hover while moving, down while pressed.
+    /// </summary>
+    public class VelratixLinkLabel : Label
+    {
+        Bitmap Image1;
+        Bitmap Image2;
+        Bitmap Image3;
+        Color Color1;
+        Color Color2;
+        Color Color3;
+
+       
+        /// <summary>
+        /// Starts in Normal, but nothing is applied until a property setter or mouse event calls
+        /// DoFontColor.
+        /// </summary>
+        StateMode MyMode = StateMode.Normal;
+
+        /// <summary>
+        /// Separates a press from plain movement, so a move during a press keeps the down colour
+        /// and icon instead of the hover ones.
+        /// </summary>
+        bool IsMouseDown = false;
+        #region Constructor
+
+        private System.ComponentModel.IContainer components = null;
+       
+
+        public VelratixLinkLabel()
+        {
+            InitializeComponent();
+        }
+
+        #endregion
+        #region More inside properties
+        public Bitmap NormalIcon
+        {
+            get
+            {
+                return Image1;
+            }
+            set
+            {
+                Image1 = value;
+                // Every setter reapplies the current state at once, so a design-time change shows
+                // right away.
+                DoFontColor();
+
+            }
+        }
+
+        public Bitmap HoverIcon
+        {
+            get
+            {
+                return Image2;
+            }
+            set
+            {
+                Image2 = value;
+                DoFontColor();
+            }
+        }
+
+        public Bitmap DownIcon
+        {
+            get
+            {
+                return Image3;
+            }
+            set
+            {
+                Image3 = value;
+                DoFontColor();
+            }
+        }
+
+        public Color NormalFontColor
+        {
+            get
+            {
+                return Color1;
+            }
+            set
+            {
+                Color1 = value;
+                DoFontColor();
+            }
+        }
+
+        public Color HoverFontColor
+        {
+            get
+            {
+                return Color2;
+            }
+            set
+            {
+                Color2 = value;
+                DoFontColor();
+            }
+        }
+
+        public Color DownFontColor
+        {
+            get
+            {
+                return Color3;
+            }
+            set
+            {
+                Color3 = value;
+                DoFontColor();
+            }
+        }
+        #endregion
+        /// <summary>
+        /// Rebuilds the font from family name and size only, so any bold or italic on the font is
+        /// dropped while underlined.
+        /// </summary>
+        private void DoFontLine()
+        {
+            FontFamily MyFontFamily = new FontFamily(Font.FontFamily.Name);
+            float MySize = Font.Size;
+            Font MyFont = new Font(MyFontFamily,MySize,FontStyle.Underline);
+            Font = MyFont;
+        }
+        /// <summary>
+        /// Also resets the style to Regular, dropping any bold or italic set by the user.
+        /// </summary>
+        private void UnDoFontLine()
+        {
+            FontFamily MyFontFamily = new FontFamily(Font.FontFamily.Name);
+            float MySize =Font.Size;
+            Font MyFont = new Font(MyFontFamily, MySize, FontStyle.Regular);
+            Font = MyFont;
+        }
+
+
+        private void DoFontColor()
+        {
+            // Icons are swapped only when the state's icon is not null, so a missing icon leaves
+            // the previous image showing.
+            switch (MyMode)
+            {
+                case StateMode.Normal:
+                    
+                    Color MyColor=NormalFontColor;
+                    ForeColor = NormalFontColor;
+                    if (NormalIcon != null)
+                    {
+                        Image = (Image)NormalIcon;
+                    }
+
+                    UnDoFontLine();
+                    break;
+                case StateMode.Hover:
+
+                    // While pressed, movement leaves the down colour and icon but still
+                    // underlines.
+                    if (!IsMouseDown)
+                    {
+                        Color MyColor2 = HoverFontColor;
+                        ForeColor = HoverFontColor;
+                        if (HoverIcon != null)
+                        {
+                            Image = (Image)HoverIcon;
+                        }
+                    }
+
+
+                    DoFontLine();
+                    break;
+                case StateMode.Down:
+
+                    // Down is only set together with IsMouseDown, so this check holds whenever
+                    // MouseDown set the mode.
+                    if (IsMouseDown)
+                    {
+                        Color MyColor3 = DownFontColor;
+                        ForeColor = DownFontColor;
+                        if (DownIcon != null)
+                        {
+                            Image = (Image)DownIcon;
+                        }
+
+                    }
+
+
+                    DoFontLine();
+                    break;
+                default:
+
+                    Color MyColor4 = NormalFontColor;
+                    ForeColor = NormalFontColor;
+                    if (NormalIcon != null)
+                    {
+                        Image = (Image)NormalIcon;
+                    }
+
+
+                    UnDoFontLine();
+                    break;
+            }
+
+
+        }
+
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+            base.OnPaint(pe);
+
+        }
+
+        private void VelratixListItem_MouseDown(object sender, MouseEventArgs e)
+        {
+            IsMouseDown = true;
+            MyMode = StateMode.Down;
+            DoFontColor();
+
+        }
+
+        private void VelratixListItem_MouseUp(object sender, MouseEventArgs e)
+        {
+            IsMouseDown = false;
+            // Release returns to Normal even with the pointer still over the label, until the next
+            // move sets Hover.
+            MyMode = StateMode.Normal;
+            DoFontColor();
+        }
+
+        private void VelratixListItem_MouseMove(object sender, MouseEventArgs e)
+        {
+
+            // Runs on every mouse move, so the font is rebuilt and replaced repeatedly while the
+            // pointer moves.
+            MyMode = StateMode.Hover;
+            DoFontColor();
+        }
+
+        private void VelratixListItem_MouseLeave(object sender, EventArgs e)
+        {
+            MyMode = StateMode.Normal;
+            DoFontColor();
+
+        }
+
+        #region Component Designer generated code
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // VelratixLinkLabel
+            // 
+            this.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.MouseLeave += new System.EventHandler(this.VelratixListItem_MouseLeave);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.VelratixListItem_MouseMove);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.VelratixListItem_MouseDown);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.VelratixListItem_MouseUp);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+    }
+}
