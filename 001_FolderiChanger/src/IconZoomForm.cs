@@ -47,7 +47,7 @@ namespace Folder_iChanger
         }
         public void ShowZoomOutCursor()
         {
-            QuaneRix.VelratixCursors MyCursors = new QuaneRix.VelratixCursors();
+            MohFrawork.VelratixCursors MyCursors = new MohFrawork.VelratixCursors();
             // The hidden CursorImage serves only as the cursor source, and its image must be a
             // Bitmap.
             this.Cursor = MyCursors.CreateCursor((Bitmap)this.CursorImage.Image);
