@@ -196,6 +196,11 @@ namespace Folder_iChanger
             }
         }
 
+        public void ShowAbout()
+        {
+            new AboutProBox().ShowDialog(this);
+        }
+
         #endregion Language And Settings
 
         #region Directories
@@ -418,6 +423,12 @@ namespace Folder_iChanger
             }
         }
 
+        public void ShowSaveAsImage()
+        {
+            if (!IconIsChosen()) return;
+            new SaveIconAsImage(ChosenIcon).ShowDialog(this);
+        }
+
         #endregion Icon
 
         #region Change
@@ -606,11 +617,7 @@ namespace Folder_iChanger
             }
         }
 
-        private void SaveAsImageLink_Click(object sender, EventArgs e)
-        {
-            if (!IconIsChosen()) return;
-            new SaveIconAsImage(ChosenIcon).ShowDialog(this);
-        }
+        private void SaveAsImageLink_Click(object sender, EventArgs e) { ShowSaveAsImage(); }
 
         private void ChangeIconLink_Click(object sender, EventArgs e) { ChangeIconForSelectedDirectories(); }
         private void RemoveIconLink_Click(object sender, EventArgs e) { RemoveIconForSelectedDirectories(); }
@@ -618,7 +625,7 @@ namespace Folder_iChanger
         private void ArabicLink_Click(object sender, EventArgs e) { SetLanguage(new ArabicLanguagePack()); }
         private void TmazightLink_Click(object sender, EventArgs e) { SetLanguage(new TmazightLanguagePack()); }
         private void ContextMenuLink_Click(object sender, EventArgs e) { SetContextMenus(!MyConst.ContextMenus); }
-        private void AboutLink_Click(object sender, EventArgs e) { new AboutProBox().ShowDialog(this); }
+        private void AboutLink_Click(object sender, EventArgs e) { ShowAbout(); }
         private void ExitLink_Click(object sender, EventArgs e) { this.Close(); }
 
         #endregion Events

@@ -193,39 +193,46 @@ namespace Folder_iChanger {
 			MySaveFile.Filter = MyFilter;
 			MySaveFile.FilterIndex = MyFilterIndex;
 
-			bool CanShowMassege = false;
-
 			if (MySaveFile.ShowDialog(this) == DialogResult.OK) {
 				if (MySaveFile.FileName != string.Empty) {
-					FileInfo MyFile = new FileInfo(MySaveFile.FileName);
-					try {
-						// The format written follows the extension the user typed, not
-						// ImageTypeList or the filter. Any other extension writes nothing and
-						// shows no message, because CanShowMassege stays false.
-						switch (MyFile.Extension.ToLower()) {
-							case ".png":
-								SaveImage.Save(MySaveFile.FileName, System.Drawing.Imaging.ImageFormat.Png);
-								CanShowMassege = true;
-								break;
-							case ".jpg":
-								// JPEG holds no alpha channel, so the icon is flattened onto white
-								// first; otherwise its transparent pixels would come out in an
-								// arbitrary colour.
-								CreateBackColor(SaveImage, Color.White).Save(MySaveFile.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
-								CanShowMassege = true;
-								break;
-							case ".bmp":
-								CreateBackColor(SaveImage, Color.White).Save(MySaveFile.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
-								CanShowMassege = true;
-								break;
-						}
-						if (CanShowMassege) {
-							MyConst.MsgBox(MyLang.SaveImageFileHasBeenSuccessfully, MyLang.Congratulation, MessageBoxButtons.OK, MsgType.Information);
-						}
-					} catch {
-						MyConst.MsgBox(MyLang.CanNotSaveImage, MyLang.Error, MessageBoxButtons.OK, MsgType.Error);
-					}
+					SaveImageFile(MySaveFile.FileName);
 				}
+			}
+		}
+
+		/// <summary>
+		/// Save the selected image to FileName in the format of its extension.
+		/// </summary>
+		internal void SaveImageFile(string FileName) {
+			Bitmap SaveImage = MyIconImages[IconSizesList.SelectedIndex];
+			bool CanShowMassege = false;
+			FileInfo MyFile = new FileInfo(FileName);
+			try {
+				// The format written follows the extension the user typed, not
+				// ImageTypeList or the filter. Any other extension writes nothing and
+				// shows no message, because CanShowMassege stays false.
+				switch (MyFile.Extension.ToLower()) {
+					case ".png":
+						SaveImage.Save(FileName, System.Drawing.Imaging.ImageFormat.Png);
+						CanShowMassege = true;
+						break;
+					case ".jpg":
+						// JPEG holds no alpha channel, so the icon is flattened onto white
+						// first; otherwise its transparent pixels would come out in an
+						// arbitrary colour.
+						CreateBackColor(SaveImage, Color.White).Save(FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+						CanShowMassege = true;
+						break;
+					case ".bmp":
+						CreateBackColor(SaveImage, Color.White).Save(FileName, System.Drawing.Imaging.ImageFormat.Bmp);
+						CanShowMassege = true;
+						break;
+				}
+				if (CanShowMassege) {
+					MyConst.MsgBox(MyLang.SaveImageFileHasBeenSuccessfully, MyLang.Congratulation, MessageBoxButtons.OK, MsgType.Information);
+				}
+			} catch {
+				MyConst.MsgBox(MyLang.CanNotSaveImage, MyLang.Error, MessageBoxButtons.OK, MsgType.Error);
 			}
 		}
 		/// <summary>
