@@ -1,5 +1,5 @@
 /*
- * Stand-in for the Windows API functions that Folder iChanger calls, so that it runs under Mono
+ * Stand-in for the Windows API functions that folderic.exe calls, so that it runs under Mono
  * on Linux, where Windows is not the host. App.config maps kernel32, shell32 and user32 to this
  * library by dllmap entries; Windows ignores them.
  *   kernel32 WritePrivateProfileString: does the real work on the ini file.
