@@ -367,7 +367,9 @@ namespace Folder_iChanger
             for (int i = 0; i < Icons.Length; i++)
             {
                 SelectedIcon Tile = new SelectedIcon(i, ref SelectedIconIndex);
-                Bitmap TileImage = Icons[i].ToBitmap();
+                // The tile draws a copy: under Mono an icon keeps the bitmap of its first ToBitmap,
+                // and the icons later made from it at other sizes would show that bitmap.
+                Bitmap TileImage = new Icon(Icons[i], Icons[i].Size).ToBitmap();
                 Tile.Image = TileImage.Width > 48 ? new Bitmap(TileImage, 48, 48) : TileImage;
                 Tile.CheckedChanged += new EventHandler(this.IconTile_CheckedChanged);
                 IconsPanel.Controls.Add(Tile);

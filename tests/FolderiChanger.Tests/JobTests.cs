@@ -132,7 +132,7 @@ namespace FolderiChanger.Tests
                 TileList[2].Checked = true;
                 Assert.False(TileList[0].Checked);
                 Assert.Equal(Color.FromArgb(90, 120, 220).ToArgb(), Window.ChosenIcon.ToBitmap().GetPixel(8, 8).ToArgb());
-                Assert.Equal(3, Previews(Window).Controls.Count);
+                Assert.Equal(new[] { 48, 32, 16 }, Previews(Window).Controls.Cast<IconPreSizeItem>().Select(Item => Item.Image.Width));
                 Window.Close();
             });
         }
