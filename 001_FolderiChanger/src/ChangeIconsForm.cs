@@ -49,9 +49,24 @@ namespace Folder_iChanger
         public ChangeIconsForm(string[] CommandLineArgs)
         {
             InitializeComponent();
+            FitMenus();
             StartArgs = CommandLineArgs;
             LoadSettings();
             ResetLang();
+        }
+
+        /// <summary>
+        /// The menus open to fit their items as the form's scaling laid them out, and start open
+        /// or closed as designed.
+        /// </summary>
+        private void FitMenus()
+        {
+            foreach (PelleLia.VelratixFrameMenu Menu in new PelleLia.VelratixFrameMenu[] { DirectoriesMenu, IconMenu, ChangeMenu, SettingsMenu })
+            {
+                bool Open = Menu.Height >= Menu.MaxSize;
+                Menu.MaxSize = Menu.Controls[Menu.Controls.Count - 1].Bottom + 4;
+                Menu.Height = Open ? Menu.MaxSize : Menu.MiniSize;
+            }
         }
 
         #endregion This
