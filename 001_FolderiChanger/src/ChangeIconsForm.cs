@@ -154,8 +154,9 @@ namespace Folder_iChanger
             try
             {
                 string[] Settings = File.ReadAllLines(MyConst.ProgSettingsFilePath);
-                Language = (ProgLanguages)int.Parse(Settings[0]);
+                ProgLanguages SavedLanguage = (ProgLanguages)int.Parse(Settings[0]);
                 MyConst.ContextMenus = bool.Parse(Settings[1]);
+                Language = SavedLanguage;
             }
             catch { }
             UseLanguagePack(CreateLanguagePack(Language));
