@@ -455,94 +455,74 @@ namespace Folder_iChanger
         {
             if (!HasCheckedItems(MyLang.PleaseAddDirectoriesWhichYouWantChangeTheirIcons, MyLang.PleaseSelectDirectoriesWhichYouWantChangeTheirIcons)) return;
             if (!IconIsChosen()) return;
-            bool NeedsRestart = false;
-            VelratixIconChanger MyChanger = new VelratixIconChanger();
-            ShowWork(MyLang.ChangeInProgress);
-            foreach (ListViewItem Item in CheckedItems())
-            {
-                string FolderPath = Item.Text;
-                try
-                {
-                    PathType MyType = MyChanger.GetPathType(FolderPath);
-                    if (MyType != PathType.WriteableDrive && MyType != PathType.WriteableFolder)
-                    {
-                        Item.SubItems[1].Text = MyLang.Failed;
-                        continue;
-                    }
-                    bool IsDrive = MyType == PathType.WriteableDrive;
-                    MyChanger.DeleteSystemFile(FolderPath, IsDrive);
-                    MyChanger.DeleteIconFile(FolderPath, MyConst.IconNameString);
-                    MyChanger.CopyIconToPath(ChosenIcon, FolderPath + "\\" + MyConst.IconNameString, true);
-                    MyChanger.CreateSystemIconFile(FolderPath, MyConst.IconNameString, 0, IsDrive);
-                    if (IsDrive)
-                    {
-                        Item.SubItems[1].Text = MyLang.NeedsRestart;
-                        NeedsRestart = true;
-                    }
-                    else
-                    {
-                        MyChanger.FolderRefresh(FolderPath);
-                        Item.SubItems[1].Text = MyLang.Done;
-                    }
-                }
-                catch
-                {
-                    Item.SubItems[1].Text = MyLang.Failed;
-                }
-            }
-            EndWork(NeedsRestart);
+            WorkOnCheckedItems(MyLang.ChangeInProgress, ChangeIcon);
         }
 
         public void RemoveIconForSelectedDirectories()
         {
             if (!HasCheckedItems(MyLang.PleaseAddDirectoriesWhichYouWantRemoveTheirIcons, MyLang.PleaseSelectDirectoriesWhichYouWantRemoveTheirIcons)) return;
-            bool NeedsRestart = false;
+            WorkOnCheckedItems(MyLang.RemoveInProgress, RemoveIcon);
+        }
+
+        /// <summary>
+        /// Writes the chosen icon into a writeable folder or drive and gives the row's State.
+        /// </summary>
+        private string ChangeIcon(string FolderPath)
+        {
             VelratixIconChanger MyChanger = new VelratixIconChanger();
-            ShowWork(MyLang.RemoveInProgress);
+            PathType MyType = MyChanger.GetPathType(FolderPath);
+            if (MyType != PathType.WriteableDrive && MyType != PathType.WriteableFolder) return MyLang.Failed;
+            bool IsDrive = MyType == PathType.WriteableDrive;
+            MyChanger.DeleteSystemFile(FolderPath, IsDrive);
+            MyChanger.DeleteIconFile(FolderPath, MyConst.IconNameString);
+            MyChanger.CopyIconToPath(ChosenIcon, FolderPath + "\\" + MyConst.IconNameString, true);
+            MyChanger.CreateSystemIconFile(FolderPath, MyConst.IconNameString, 0, IsDrive);
+            if (IsDrive) return MyLang.NeedsRestart;
+            MyChanger.FolderRefresh(FolderPath);
+            return MyLang.Done;
+        }
+
+        /// <summary>
+        /// Deletes the icon and its settings file from an existing folder or drive and gives the
+        /// row's State.
+        /// </summary>
+        private string RemoveIcon(string FolderPath)
+        {
+            VelratixIconChanger MyChanger = new VelratixIconChanger();
+            PathType MyType = MyChanger.GetPathType(FolderPath);
+            if (MyType == PathType.NotExists) return MyLang.Failed;
+            bool IsDrive = MyType == PathType.WriteableDrive || MyType == PathType.NotWriteableDrive;
+            MyChanger.DeleteSystemFile(FolderPath, IsDrive);
+            MyChanger.DeleteIconFile(FolderPath, MyConst.IconNameString);
+            if (IsDrive) return MyLang.NeedsRestart;
+            VelratixFoldersManager.SetFolderAttributes(FolderPath, false, false, false);
+            MyChanger.RefreshWindowsEXP();
+            return MyLang.Done;
+        }
+
+        /// <summary>
+        /// Runs Work on the path of each checked row, with the wait window up, and shows the State
+        /// it gives; a row that throws gets Failed.
+        /// </summary>
+        private void WorkOnCheckedItems(string WorkText, Func<string, string> Work)
+        {
+            bool NeedsRestart = false;
+            MyConst.ShowWaite(this);
+            MyConst.WiFrm.Refresh();
+            this.StatusText.Text = WorkText;
+            this.StatusText.Refresh();
             foreach (ListViewItem Item in CheckedItems())
             {
-                string FolderPath = Item.Text;
                 try
                 {
-                    PathType MyType = MyChanger.GetPathType(FolderPath);
-                    if (MyType == PathType.NotExists)
-                    {
-                        Item.SubItems[1].Text = MyLang.Failed;
-                        continue;
-                    }
-                    bool IsDrive = MyType == PathType.WriteableDrive || MyType == PathType.NotWriteableDrive;
-                    MyChanger.DeleteSystemFile(FolderPath, IsDrive);
-                    MyChanger.DeleteIconFile(FolderPath, MyConst.IconNameString);
-                    if (IsDrive)
-                    {
-                        Item.SubItems[1].Text = MyLang.NeedsRestart;
-                        NeedsRestart = true;
-                    }
-                    else
-                    {
-                        VelratixFoldersManager.SetFolderAttributes(FolderPath, false, false, false);
-                        MyChanger.RefreshWindowsEXP();
-                        Item.SubItems[1].Text = MyLang.Done;
-                    }
+                    Item.SubItems[1].Text = Work(Item.Text);
                 }
                 catch
                 {
                     Item.SubItems[1].Text = MyLang.Failed;
                 }
+                NeedsRestart |= Item.SubItems[1].Text == MyLang.NeedsRestart;
             }
-            EndWork(NeedsRestart);
-        }
-
-        private void ShowWork(string WorkText)
-        {
-            MyConst.ShowWaite(this);
-            MyConst.WiFrm.Refresh();
-            this.StatusText.Text = WorkText;
-            this.StatusText.Refresh();
-        }
-
-        private void EndWork(bool NeedsRestart)
-        {
             MyConst.HideWaite();
             this.StatusText.Text = MyLang.Ready;
             if (NeedsRestart)
