@@ -588,7 +588,7 @@ namespace Folder_iChanger
             this.ContextMenuLink.Location = new System.Drawing.Point(3, 92);
             this.ContextMenuLink.Name = "ContextMenuLink";
             this.ContextMenuLink.NormalFontColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.ContextMenuLink.Size = new System.Drawing.Size(220, 22);
+            this.ContextMenuLink.Size = new System.Drawing.Size(220, 35);
             this.ContextMenuLink.TabIndex = 3;
             this.ContextMenuLink.Text = "{Enable Shortcut In Context Menu}";
             this.ContextMenuLink.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -602,7 +602,7 @@ namespace Folder_iChanger
             this.AboutLink.HoverIcon = global::Folder_iChanger.Properties.Resources.configure;
             this.AboutLink.Image = global::Folder_iChanger.Properties.Resources.configure;
             this.AboutLink.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.AboutLink.Location = new System.Drawing.Point(3, 114);
+            this.AboutLink.Location = new System.Drawing.Point(3, 127);
             this.AboutLink.Name = "AboutLink";
             this.AboutLink.NormalFontColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.AboutLink.NormalIcon = global::Folder_iChanger.Properties.Resources.configure;
@@ -620,7 +620,7 @@ namespace Folder_iChanger
             this.ExitLink.HoverIcon = global::Folder_iChanger.Properties.Resources.button_cancel;
             this.ExitLink.Image = global::Folder_iChanger.Properties.Resources.button_cancel;
             this.ExitLink.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.ExitLink.Location = new System.Drawing.Point(3, 136);
+            this.ExitLink.Location = new System.Drawing.Point(3, 149);
             this.ExitLink.Name = "ExitLink";
             this.ExitLink.NormalFontColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.ExitLink.NormalIcon = global::Folder_iChanger.Properties.Resources.button_cancel;

@@ -118,6 +118,8 @@ namespace Folder_iChanger
         public void SetLanguage(ILanguagePack LanguagePack)
         {
             UseLanguagePack(LanguagePack);
+            // The Explorer captions are written in the pack's language, so they are written again.
+            if (MyConst.ContextMenus) new RegControl().SetAllMenuCommand();
             ResetLang();
             SaveSettings();
         }
@@ -432,6 +434,8 @@ namespace Folder_iChanger
         {
             try
             {
+                // The copy does not truncate, so an existing file is deleted first, as Change does.
+                File.Delete(FilePath);
                 new VelratixIconChanger().CopyIconToPath(ChosenIcon, FilePath, false);
                 MyConst.MsgBox(MyLang.SaveIconFileHasBeenSuccessfully, MyLang.Congratulation, MessageBoxButtons.OK, MsgType.Information);
             }

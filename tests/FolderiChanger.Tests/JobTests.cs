@@ -204,9 +204,13 @@ namespace FolderiChanger.Tests
                 ChangeIconsForm Window = Ui.NewMainWindow();
                 Window.LoadIconFile(Ui.WriteIcon(Folder, Color.Green, 16, 48));
                 string Saved = Path.Combine(Folder, "saved.ico");
+                File.WriteAllBytes(Saved, new byte[20000]);
                 Ui.Seen Message = Ui.Answer("OkBut");
                 Window.SaveIconFile(Saved);
                 Assert.Equal("Save Icon Files Has Been Successfully", Message.Text);
+                MemoryStream Own = new MemoryStream();
+                Window.ChosenIcon.Save(Own);
+                Assert.Equal(Own.Length, new FileInfo(Saved).Length);
                 Assert.Equal(new[] { 48, 16 }, new VelratixIconsManager().SizesOf(new Icon(Saved), false));
                 Window.Close();
             });

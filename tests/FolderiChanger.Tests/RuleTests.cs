@@ -129,6 +129,24 @@ namespace FolderiChanger.Tests
         }
 
         [Fact]
+        public void ContextMenuCaptionsFollowTheLanguage()
+        {
+            Ui.Run(() =>
+            {
+                ChangeIconsForm Window = Ui.NewMainWindow();
+                Window.SetLanguage(new TmazightLanguagePack());
+                Window.SetContextMenus(true);
+                Window.SetLanguage(new EnglishLanguagePack());
+                using (RegistryKey Verb = Registry.ClassesRoot.OpenSubKey(@"Directory\shell\QuavoLinFolderIconChanger"))
+                {
+                    Assert.Equal("Change Icon With Folder iChanger", Verb.GetValue(""));
+                }
+                Window.SetContextMenus(false);
+                Window.Close();
+            });
+        }
+
+        [Fact]
         public void EveryLanguagePackGivesEveryText()
         {
             ILanguagePack[] Packs = { new EnglishLanguagePack(), new ArabicLanguagePack(), new TmazightLanguagePack() };
