@@ -402,7 +402,7 @@ namespace Folder_iChanger
         {
             ChosenIcon = MyIcon;
             ClearPanel(PreviewPanel);
-            Icon[] Sizes = new VelratixIconsManager().GetAllIconSize(MyIcon, false);
+            Icon[] Sizes = new VelratixIconsManager().GetAllIconSize(MyIcon, true);
             if (Sizes == null) return;
             foreach (Icon SizeIcon in Sizes)
             {
@@ -434,8 +434,6 @@ namespace Folder_iChanger
         {
             try
             {
-                // The copy does not truncate, so an existing file is deleted first, as Change does.
-                File.Delete(FilePath);
                 new VelratixIconChanger().CopyIconToPath(ChosenIcon, FilePath, false);
                 MyConst.MsgBox(MyLang.SaveIconFileHasBeenSuccessfully, MyLang.Congratulation, MessageBoxButtons.OK, MsgType.Information);
             }

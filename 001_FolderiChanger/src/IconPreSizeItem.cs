@@ -38,14 +38,15 @@ namespace Folder_iChanger
         }
         private void SetImage()
         {
-            // Cleared first so a null icon leaves no stale zoom state.
+            // Cleared first so a null icon leaves no stale zoom state or zoom cursor.
             this.Biger = false;
+            this.ResetCursor();
             if (this.Icon == null) return;
             if (this.Icon.Width > 128)
             {
                 // Icons wider than 128 are drawn at 128×128 and marked Biger, so a click opens the
                 // enlarged view.
-                this.Image = new System.Drawing.Bitmap(this.Icon.ToBitmap(), 128, 128);
+                using (Bitmap BigImage = this.Icon.ToBitmap()) { this.Image = new System.Drawing.Bitmap(BigImage, 128, 128); }
                 this.Biger = true;
                 ShowZoomIcon();
             }
@@ -89,10 +90,15 @@ namespace Folder_iChanger
            LinearGradientBrush lgb = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), Color1, Color2, LinearGradientMode.Horizontal);
            LinearGradientBrush lgb2 = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), Color2, Color1, LinearGradientMode.Horizontal);
            // A new bitmap starts transparent, so the back color is painted underneath.
-           gp.FillRectangle(new SolidBrush(this.BackColor), 0, 0, this.Width, this.Height);
+           SolidBrush BackBrush = new SolidBrush(this.BackColor);
+           SolidBrush TextBrush = new SolidBrush(System.Drawing.Color.Black);
+           gp.FillRectangle(BackBrush, 0, 0, this.Width, this.Height);
            gp.FillRectangle(lgb, Rectangle1);
-           gp.DrawString(size, FontD, new SolidBrush(System.Drawing.Color.Black), F);
+           gp.DrawString(size, FontD, TextBrush, F);
+           Image OldImage = this.BackgroundImage;
             this.BackgroundImage =image;
+           if (OldImage != null) OldImage.Dispose();
+           foreach (IDisposable Used in new IDisposable[] { gp, FontD, lgb, lgb2, BackBrush, TextBrush }) Used.Dispose();
         }
 
         private void IconPreSizeItem_Click(object sender, EventArgs e)
@@ -101,6 +107,7 @@ namespace Folder_iChanger
             {
                 IconZoomForm form = new IconZoomForm(this.Icon);
                 form.ShowDialog();
+                form.Dispose();
             }
         }
         protected override void Dispose(bool disposing)

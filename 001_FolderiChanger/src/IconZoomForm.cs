@@ -25,10 +25,10 @@ namespace Folder_iChanger
         //-----------------// Functions //-----------------//
         private void LoadIconImage()
         {
-            // Without an icon the form closes instead of showing an empty frame.
+            // Without an icon the form closes as it loads (see IconZoomForm_Load) instead of
+            // showing an empty frame.
             if (this.ZoomingIcon == null)
             {
-                this.Close();
                 return;
             }
             this.ShowZoomOutCursor();
@@ -59,7 +59,9 @@ namespace Folder_iChanger
         }
         private void IconZoomForm_Load(object sender, EventArgs e)
         {
-
+            // Close waits for Load: before the window handle exists it would dispose the form,
+            // and the caller's show would then throw.
+            if (this.ZoomingIcon == null) this.Close();
         }
         private void IconShowing_Image_Click(object sender, EventArgs e)
         {

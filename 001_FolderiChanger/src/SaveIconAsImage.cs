@@ -72,9 +72,11 @@ namespace Folder_iChanger {
 
 			try {
 				// If reading the icon fails, MyIconImages stays null and the size list stays
-				// empty.
-				MyIconImages = MyManager.IconListToBitmapList(MyManager.GetAllIconSize(TheIcon, false));
-			} catch { }
+				// empty, and the user is told so.
+				MyIconImages = MyManager.IconListToBitmapList(MyManager.GetAllIconSize(TheIcon, true));
+			} catch {
+				MyConst.MsgBox(MyLang.CorruptedIcon, MyLang.Error, MessageBoxButtons.OK, MsgType.Error);
+			}
 
 			if (MyIconImages == null) { return; }
 			LoadImages(MyIconImages);
@@ -108,6 +110,8 @@ namespace Folder_iChanger {
 	/// Used to Preview image
 	/// </summary>
 		void PreviewMyImage(Bitmap MyImage) {
+			// A scaled copy from an earlier preview is not one of MyIconImages, so it is let go.
+			if (IconPrevImage.Image != null && Array.IndexOf(MyIconImages, IconPrevImage.Image) < 0) { IconPrevImage.Image.Dispose(); }
 			// Wider images are scaled to 128x128 so they fit the 145x150 preview box; a 256x256
 			// image shows as 128x128. Smaller ones are shown at their own size.
 			if (MyImage.Width > 128) {
@@ -220,11 +224,11 @@ namespace Folder_iChanger {
 						// JPEG holds no alpha channel, so the icon is flattened onto white
 						// first; otherwise its transparent pixels would come out in an
 						// arbitrary colour.
-						CreateBackColor(SaveImage, Color.White).Save(FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+						using (Bitmap FlatImage = CreateBackColor(SaveImage, Color.White)) { FlatImage.Save(FileName, System.Drawing.Imaging.ImageFormat.Jpeg); }
 						CanShowMassege = true;
 						break;
 					case ".bmp":
-						CreateBackColor(SaveImage, Color.White).Save(FileName, System.Drawing.Imaging.ImageFormat.Bmp);
+						using (Bitmap FlatImage = CreateBackColor(SaveImage, Color.White)) { FlatImage.Save(FileName, System.Drawing.Imaging.ImageFormat.Bmp); }
 						CanShowMassege = true;
 						break;
 				}
@@ -247,10 +251,11 @@ namespace Folder_iChanger {
 			// Create The Image Place
 			Rectangle ImagePlace = new Rectangle(0,0,NewImage.Width, NewImage.Height);
 			// Fill Rect and Draw The Image
-			MyGraph.FillRectangle(new SolidBrush(MyColor), ImagePlace);
+			using (SolidBrush MyBrush = new SolidBrush(MyColor)) { MyGraph.FillRectangle(MyBrush, ImagePlace); }
 			// The destination rectangle equals the image size, so the icon is drawn 1:1 over the
 			// filled background.
 			MyGraph.DrawImage(MyImage, ImagePlace);
+			MyGraph.Dispose();
 			// Return
 			return NewImage;
 		}

@@ -147,6 +147,12 @@ namespace Folder_iChanger
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                // The three holders are in no Controls list, so they and their images go here,
+                // once the tile no longer shows one of the images.
+                foreach (PictureBox Holder in new PictureBox[] { NormalP, HoverP, SelectedP }) { Holder.Image.Dispose(); Holder.Dispose(); }
+            }
         }
 
         private void InitializeComponent()

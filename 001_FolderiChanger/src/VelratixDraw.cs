@@ -97,7 +97,7 @@ namespace Folder_iChanger
         /// </summary>
         public static void DrawFormBorder(Form MyForm, Color MyBorderColor)
         {
-            DrawFormBorder(MyForm, MyBorderColor, MyForm.CreateGraphics());
+            using (Graphics MyGraphics = MyForm.CreateGraphics()) { DrawFormBorder(MyForm, MyBorderColor, MyGraphics); }
         }
 
         public static void DrawFormBorder(Form MyForm, Color MyBorderColor, Graphics e)
@@ -108,6 +108,7 @@ namespace Folder_iChanger
             Rectangle MyNormalBorderRec = new Rectangle(0, 0, MyForm.Width - 1, MyForm.Height - 1);
 
             e.DrawRectangle(MyNormalBorderColor, MyNormalBorderRec);
+            MyNormalBorderColor.Dispose();
         }
 
         public static void DrawFormBorder(Form MyForm, Color MyBorderColor, int BorderW, Graphics e)
@@ -118,6 +119,7 @@ namespace Folder_iChanger
             Rectangle MyNormalBorderRec = new Rectangle(0, 0, MyForm.Width - BorderW, MyForm.Height - BorderW);
 
             e.DrawRectangle(MyNormalBorderColor, MyNormalBorderRec);
+            MyNormalBorderColor.Dispose();
         }
 
         /// <summary>

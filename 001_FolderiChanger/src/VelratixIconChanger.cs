@@ -123,9 +123,10 @@ namespace Folder_iChanger
 
         public void CopyIconToPath(byte[] IconBuffer, string ToFilePath, bool Hidden)
         {
-            // OpenOrCreate does not truncate, so a shorter icon written over a longer existing
-            // file leaves the old trailing bytes in place.
+            // OpenOrCreate does not truncate, so the length is cut to 0 first; otherwise a shorter
+            // icon written over a longer existing file would leave the old trailing bytes in place.
             FileStream myStream = new FileStream(ToFilePath, FileMode.OpenOrCreate);
+            myStream.SetLength(0);
             BinaryWriter myWriter = new BinaryWriter(myStream);
             myWriter.Write(IconBuffer);
             myWriter.Close();
@@ -148,6 +149,7 @@ namespace Folder_iChanger
         public void CopyIconToPath(Icon MyIcon, string ToFilePath, bool Hidden)
         {
             FileStream myStream = new FileStream(ToFilePath, FileMode.OpenOrCreate);
+            myStream.SetLength(0);
             MyIcon.Save(myStream);
             myStream.Close();
             myStream.Dispose();
@@ -283,9 +285,9 @@ namespace Folder_iChanger
         {
             if (Directory.Exists(FolderPath))
             {
-                // Reset to Normal first, so any Hidden or System bit the folder had is dropped
-                // before ReadOnly is added.
-                File.SetAttributes(FolderPath, FileAttributes.Normal);
+                // Reset first, keeping only the folder's own Hidden and System bits, before
+                // ReadOnly is added.
+                File.SetAttributes(FolderPath, File.GetAttributes(FolderPath) & (FileAttributes.Directory | FileAttributes.Hidden | FileAttributes.System));
                 File.SetAttributes(FolderPath, File.GetAttributes(FolderPath) | FileAttributes.ReadOnly);
                 RefreshWindowsEXP();
             }
@@ -293,9 +295,10 @@ namespace Folder_iChanger
 
         public void SetFolderIcon(string FolderPath, string IconPath, int IconIndex)
         {
-            // dwSize is left at 0 and dwMask limits the call to the icon fields; the return code
-            // is ignored.
+            // dwSize gives the shell the structure's size and dwMask limits the call to the icon
+            // fields; the return code is ignored.
             LPSHFOLDERCUSTOMSETTINGS fcs = new LPSHFOLDERCUSTOMSETTINGS();
+            fcs.dwSize = (uint)Marshal.SizeOf(fcs);
             uint FCSM_ICONFILE = 0x00000010;
             fcs.dwMask = FCSM_ICONFILE;
             fcs.pszIconFile = IconPath;

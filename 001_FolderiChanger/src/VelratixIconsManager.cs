@@ -43,6 +43,8 @@ namespace Folder_iChanger
                    // new Icon(icon, size) picks the nearest image, so only exact matches are kept.
                    if (GG.Size == PK)
                        TT.Add(GG);
+                   else
+                       GG.Dispose();
                }
                catch { }
            }
@@ -67,6 +69,7 @@ namespace Folder_iChanger
                    // Images of one width with different color depths count once.
                    if (!LL.Contains(II.Width))
                        LL.Add(II.Width);
+                   II.Dispose();
 
                }
            }
@@ -75,7 +78,7 @@ namespace Folder_iChanger
            }
            // A failed split leaves the list empty or partial, so an empty array can be returned.
            LL.Sort();
-           if (SortDESC)
+           if (!SortDESC)
            {
                return LL.ToArray();
            }
@@ -100,7 +103,7 @@ namespace Folder_iChanger
            try
            {
                // AddRange throws when GetAllIconSize returns null, which ends with null here.
-               I.AddRange(this.GetAllIconSize(MyIcon, false));
+               I.AddRange(this.GetAllIconSize(MyIcon, true));
            }
            catch { }
            if (I.Count > 0)
@@ -283,8 +286,8 @@ namespace Folder_iChanger
                    int iHeight = srcBuf[6 + 16 * iIndex + 1];
                    int iBitCount = BitConverter.ToInt16(srcBuf, 6 + 16
                    * iIndex + 6);
-                   // This is the same entry search as ExtractVistaIcon, but the raw image bytes
-                   // are loaded as an Icon.
+                   // This is the same entry search as ExtractVistaIcon, but the image is loaded
+                   // as an Icon, so its bytes go behind a one-image icon header.
                    if (iWidth == 0
                    && iHeight == 0
                    && iBitCount == 32)
@@ -295,6 +298,11 @@ namespace Folder_iChanger
                        6 + 16 * iIndex + 12);
                        MemoryStream destStream = new MemoryStream();
                        BinaryWriter writer = new BinaryWriter(destStream);
+                       writer.Write((short)0);
+                       writer.Write((short)1);
+                       writer.Write((short)1);
+                       writer.Write(srcBuf, 6 + 16 * iIndex, 12);
+                       writer.Write(22);
                        writer.Write(srcBuf, iImageOffset, iImageSize);
                        destStream.Seek(0, SeekOrigin.Begin);
                        ICC = new Icon(destStream);

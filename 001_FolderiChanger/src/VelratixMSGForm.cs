@@ -210,9 +210,9 @@ namespace Folder_iChanger
                         CancBut.Top = o; OkBut.Top = o;
 
                         // Centers the pair on the form with a 12-pixel gap. At width 386, OK
-                        // starts at 97 and Cancel at 193.
+                        // starts at 97 and Cancel at 199.
                         OkBut.Left = this.Width / 2 - 6 - OkBut.Width;
-                        CancBut.Left = OkBut.Left + OkBut.Width + 6;
+                        CancBut.Left = OkBut.Left + OkBut.Width + 12;
                     }
                     break;
 

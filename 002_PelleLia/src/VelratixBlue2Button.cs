@@ -75,6 +75,7 @@ namespace PelleLia
         public VelratixBlue2Button()
         {
             InitializeComponent(); 
+            MyStyle = Blue2Style;
         } 
         
         #endregion

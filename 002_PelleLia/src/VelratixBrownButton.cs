@@ -56,6 +56,12 @@ namespace PelleLia
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                // BrownStyle is in neither components nor Controls, so it and its images go here.
+                foreach (Bitmap StyleImage in new Bitmap[] { BrownStyle.OnNormalImage, BrownStyle.OnMoveImage, BrownStyle.OnDownImage }) { StyleImage.Dispose(); }
+                BrownStyle.Dispose();
+            }
         }
 
         /// <summary>

@@ -238,6 +238,8 @@ namespace PelleLia
             ObjG.FillRectangle(BrushWhite, Board2);
             ObjG.DrawRectangle(CewLine2, Board);
             ObjG.Dispose();
+            BrushWhite.Dispose();
+            CewLine2.Dispose();
         }
 
         protected override void OnPaint(PaintEventArgs pe)

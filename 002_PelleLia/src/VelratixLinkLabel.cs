@@ -30,6 +30,12 @@ namespace PelleLia
         /// and icon instead of the hover ones.
         /// </summary>
         bool IsMouseDown = false;
+
+        /// <summary>
+        /// The last font made by DoFontLine or UnDoFontLine, let go when the next one replaces it.
+        /// The first font may be the parent's, so it is never disposed here.
+        /// </summary>
+        Font LineFont;
         #region Constructor
 
         private System.ComponentModel.IContainer components = null;
@@ -124,25 +130,29 @@ namespace PelleLia
         }
         #endregion
         /// <summary>
-        /// Rebuilds the font from family name and size only, so any bold or italic on the font is
+        /// Rebuilds the font from family and size only, so any bold or italic on the font is
         /// dropped while underlined.
         /// </summary>
         private void DoFontLine()
         {
-            FontFamily MyFontFamily = new FontFamily(Font.FontFamily.Name);
+            FontFamily MyFontFamily = Font.FontFamily;
             float MySize = Font.Size;
             Font MyFont = new Font(MyFontFamily,MySize,FontStyle.Underline);
             Font = MyFont;
+            if (LineFont != null) LineFont.Dispose();
+            LineFont = MyFont;
         }
         /// <summary>
         /// Also resets the style to Regular, dropping any bold or italic set by the user.
         /// </summary>
         private void UnDoFontLine()
         {
-            FontFamily MyFontFamily = new FontFamily(Font.FontFamily.Name);
+            FontFamily MyFontFamily = Font.FontFamily;
             float MySize =Font.Size;
             Font MyFont = new Font(MyFontFamily, MySize, FontStyle.Regular);
             Font = MyFont;
+            if (LineFont != null) LineFont.Dispose();
+            LineFont = MyFont;
         }
 
 
@@ -242,7 +252,7 @@ namespace PelleLia
         {
 
             // Runs on every mouse move, so the font is rebuilt and replaced repeatedly while the
-            // pointer moves.
+            // pointer moves; each replaced font is disposed.
             MyMode = StateMode.Hover;
             DoFontColor();
         }

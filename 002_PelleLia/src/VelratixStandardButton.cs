@@ -356,6 +356,7 @@ namespace PelleLia
         /// </summary>
         protected void DoDraw()
         {
+            Image OldImage = this.BackgroundImage;
             this.FlatAppearance.MouseDownBackColor = this.BackColor;
             this.FlatAppearance.MouseOverBackColor = this.BackColor;
             this.FlatAppearance.BorderColor = this.OnNormalColor;
@@ -395,6 +396,8 @@ namespace PelleLia
                     }
                     break;
             }
+            // A picture made for an earlier state is let go once a new one has replaced it.
+            if (OldImage != null && OldImage != this.BackgroundImage) OldImage.Dispose();
         }
 
         protected override void OnMouseMove(MouseEventArgs mevent)

@@ -74,7 +74,7 @@ namespace FolderiChanger.Tests
                 Assert.All(List.Items.Cast<ListViewItem>(), Item => Assert.True(Item.Checked));
                 Window.CheckAllItems(false);
                 Assert.All(List.Items.Cast<ListViewItem>(), Item => Assert.False(Item.Checked));
-                List.Items.Cast<ListViewItem>().First(Item => Item.Text.EndsWith("a")).Checked = true;
+                List.Items.Cast<ListViewItem>().First(Item => Item.Text == Path.Combine(Root, "a")).Checked = true;
                 Window.RemoveSelectedItems();
                 Assert.Equal(new[] { Root, Path.Combine(Root, "b") }, List.Items.Cast<ListViewItem>().Select(Item => Item.Text));
                 Assert.Equal(Color.FromArgb(199, 249, 212).ToArgb(), List.Items[1].BackColor.ToArgb());
@@ -102,6 +102,7 @@ namespace FolderiChanger.Tests
                 Ui.WhenShown<IconZoomForm>(Zoom => ZoomWidth = Zoom.ZoomingIcon.Width);
                 Ui.Raise(Items[0], "OnClick", EventArgs.Empty);
                 Assert.Equal(256, ZoomWidth);
+                new IconZoomForm(null).ShowDialog();
                 Window.Close();
             });
         }
@@ -115,7 +116,7 @@ namespace FolderiChanger.Tests
                 Window.LoadExecutableFile(MyConst.File32Path);
                 SelectedIcon Tile = Assert.IsType<SelectedIcon>(Assert.Single(Tiles(Window).Controls.Cast<Control>()));
                 Assert.True(Tile.Checked);
-                Assert.Equal(new[] { 48, 32, 16 }, new VelratixIconsManager().SizesOf(Window.ChosenIcon, false));
+                Assert.Equal(new[] { 48, 32, 16 }, new VelratixIconsManager().SizesOf(Window.ChosenIcon, true));
                 Window.Close();
             });
         }
@@ -173,7 +174,7 @@ namespace FolderiChanger.Tests
                 Assert.Equal("Done", Rows(Window).Items[0].SubItems[1].Text);
                 Assert.Equal(new[] { "[.ShellClassInfo]", "Iconfile=$FolderiChanger.ico", "Iconindex=0" },
                     File.ReadAllLines(Path.Combine(Folder, "desktop.ini")));
-                Assert.Equal(new[] { 32, 16 }, new VelratixIconsManager().SizesOf(new Icon(Path.Combine(Folder, "$FolderiChanger.ico")), false));
+                Assert.Equal(new[] { 32, 16 }, new VelratixIconsManager().SizesOf(new Icon(Path.Combine(Folder, "$FolderiChanger.ico")), true));
                 Assert.False(MyConst.WiFrm.Visible);
                 Assert.Equal("Ready", Ui.Find<Label>(Window, "StatusText").Text);
                 Window.Close();
@@ -211,7 +212,7 @@ namespace FolderiChanger.Tests
                 MemoryStream Own = new MemoryStream();
                 Window.ChosenIcon.Save(Own);
                 Assert.Equal(Own.Length, new FileInfo(Saved).Length);
-                Assert.Equal(new[] { 48, 16 }, new VelratixIconsManager().SizesOf(new Icon(Saved), false));
+                Assert.Equal(new[] { 48, 16 }, new VelratixIconsManager().SizesOf(new Icon(Saved), true));
                 Window.Close();
             });
         }
@@ -337,11 +338,13 @@ namespace FolderiChanger.Tests
                 Link.NormalIcon = new Bitmap(2, 2);
                 Link.HoverIcon = new Bitmap(2, 2);
                 Ui.Raise(Link, "OnMouseMove", Ui.Left);
+                Font Underlined = Link.Font;
                 Assert.Equal(Color.Blue, Link.ForeColor);
                 Assert.Same(Link.HoverIcon, Link.Image);
                 Assert.True(Link.Font.Underline);
                 Ui.Raise(Link, "OnMouseDown", Ui.Left);
                 Assert.Equal(Color.Red, Link.ForeColor);
+                Assert.Throws<ArgumentException>(() => Underlined.ToHfont());
                 Ui.Raise(Link, "OnMouseUp", Ui.Left);
                 Assert.Equal(Color.Black, Link.ForeColor);
                 Assert.Same(Link.NormalIcon, Link.Image);

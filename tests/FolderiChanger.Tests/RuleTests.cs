@@ -50,7 +50,7 @@ namespace FolderiChanger.Tests
                 VelratixIconsManager Manager = new VelratixIconsManager();
                 for (int i = 0; i < 3; i++)
                 {
-                    Assert.Equal(new[] { 48, 32, 16 }, Manager.SizesOf(Library.GetIcon(i), false));
+                    Assert.Equal(new[] { 48, 32, 16 }, Manager.SizesOf(Library.GetIcon(i), true));
                 }
                 string Folder = Ui.NewFolder();
                 Assert.ThrowsAny<Exception>(() => new VelratixIcons(Ui.WriteIcon(Folder, Color.Red, 16, 256)));
@@ -71,7 +71,9 @@ namespace FolderiChanger.Tests
         [Fact]
         public void AllIconSizesAreExactAndLargestFirst()
         {
-            Icon[] Sizes = new VelratixIconsManager().GetAllIconSize(new Icon(Ui.WriteIcon(Ui.NewFolder(), Color.Red, 16, 48, 32)), false);
+            Icon MyIcon = new Icon(Ui.WriteIcon(Ui.NewFolder(), Color.Red, 16, 48, 32));
+            Assert.Equal(new[] { 16, 32, 48 }, new VelratixIconsManager().SizesOf(MyIcon, false));
+            Icon[] Sizes = new VelratixIconsManager().GetAllIconSize(MyIcon, true);
             Assert.Equal(new[] { 48, 32, 16 }, Sizes.Select(Size => Size.Width));
             Assert.Equal(new[] { 48, 32, 16 }, Sizes.Select(Size => Size.ToBitmap().Height));
         }
@@ -84,6 +86,7 @@ namespace FolderiChanger.Tests
             VelratixIconChanger Changer = new VelratixIconChanger();
             Assert.Equal("ErrorFromFile", Assert.ThrowsAny<Exception>(() => Changer.CopyIconToPath(Path.Combine(Folder, "none.ico"), Path.Combine(Folder, "to.ico"), false)).Message);
             Assert.Equal("ErrorToFile", Assert.ThrowsAny<Exception>(() => Changer.CopyIconToPath(IconFile, Path.Combine(Folder, "none", "to.ico"), false)).Message);
+            File.WriteAllBytes(Path.Combine(Folder, "to.ico"), new byte[20000]);
             Changer.CopyIconToPath(IconFile, Path.Combine(Folder, "to.ico"), true);
             Assert.Equal(File.ReadAllBytes(IconFile), File.ReadAllBytes(Path.Combine(Folder, "to.ico")));
         }
@@ -315,8 +318,10 @@ namespace FolderiChanger.Tests
                     Assert.Equal(Preset.Item2.ToArgb(), Look());
                     Ui.Raise(Preset_, "OnMouseMove", Ui.Left);
                     Assert.Equal(Preset.Item3.ToArgb(), Look());
+                    Image Hover = Preset_.BackgroundImage;
                     Ui.Raise(Preset_, "OnMouseDown", Ui.Left);
                     Assert.Equal(Preset.Item4.ToArgb(), Look());
+                    Assert.Throws<ArgumentException>(() => Hover.Width);
                     Ui.Raise(Preset_, "OnMouseMove", Ui.Left);
                     Assert.Equal(Preset.Item4.ToArgb(), Look());
                     Ui.Raise(Preset_, "OnMouseUp", Ui.Left);
