@@ -112,8 +112,7 @@ namespace Folder_iChanger
        }
        public Icon[] GetAllIconSize(String FilePath, bool SortDESC)
        {
-           Icon I = new Icon(FilePath);
-           return this.GetAllIconSize(I, SortDESC);
+           using (Icon I = new Icon(FilePath)) { return this.GetAllIconSize(I, SortDESC); }
 
        }
        /// <summary>
