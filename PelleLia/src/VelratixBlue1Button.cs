@@ -32,13 +32,13 @@ namespace PelleLia
             // Blue1Style
             // 
             this.Blue1Style.BackColor = Color.BlueViolet;
-            this.Blue1Style.Location = new Point(0x147, 0x56);
+            this.Blue1Style.Location = new Point(327, 86);
             this.Blue1Style.Name = "Blue1Style";
-            this.Blue1Style.OnDownColor = Color.FromArgb(0x86, 0xb2, 0xd1);
+            this.Blue1Style.OnDownColor = Color.FromArgb(134, 178, 209);
             this.Blue1Style.OnDownImage = (Bitmap)resources.GetObject("Blue1Style.OnDownImage");
-            this.Blue1Style.OnMoveColor = Color.FromArgb(0x93, 0xbc, 0xd9);
+            this.Blue1Style.OnMoveColor = Color.FromArgb(147, 188, 217);
             this.Blue1Style.OnMoveImage = (Bitmap)resources.GetObject("Blue1Style.OnMoveImage");
-            this.Blue1Style.OnNormalColor = Color.FromArgb(0x86, 0xb2, 0xd1);
+            this.Blue1Style.OnNormalColor = Color.FromArgb(134, 178, 209);
             this.Blue1Style.OnNormalImage = (Bitmap)resources.GetObject("Blue1Style.OnNormalImage");
             this.Blue1Style.RepeatMode = Repeat.RepeatX;
             this.Blue1Style.Size = new Size(20, 20);

@@ -38,7 +38,7 @@ namespace PelleLia
                 FirstImage_ = value;
                 // Setting FirstImage also shows it at once; SecondImage is only stored until
                 // hover.
-                Image = (Image)FirstImage;
+                Image = FirstImage;
             }
         }
 
@@ -62,14 +62,14 @@ namespace PelleLia
         {
             base.OnMouseHover(e);
             // A null SecondImage clears the picture while hovering.
-            Image = (Image)SecondImage;
+            Image = SecondImage;
         }
 
         protected override void OnMouseLeave(EventArgs e)
         {
             base.OnMouseLeave(e);
             // Leaving always restores FirstImage, even if Image was set directly elsewhere.
-            Image = (Image)FirstImage;
+            Image = FirstImage;
         }
         #region Component Designer generated code
         /// <summary>

@@ -13,10 +13,10 @@ namespace PelleLia
 
         private IContainer components;
         private PictureBox HedImage;
-        private Bitmap Image1;
-        private Bitmap Image2;
-        private Bitmap Image3;
-        private Bitmap Image4;
+        private Bitmap MaxImageNormal_;
+        private Bitmap MaxImageHover_;
+        private Bitmap MiniImageNormal_;
+        private Bitmap MiniImageHover_;
         private bool movable_;
         private bool BorderLine_;
         private bool IsMousMove = false;
@@ -40,7 +40,7 @@ namespace PelleLia
             this.HedImage.Image = (Image)resources.GetObject("HedImage.Image");
             this.HedImage.Location = new Point(0, 0);
             this.HedImage.Name = "HedImage";
-            this.HedImage.Size = new Size(0x1fb, 90);
+            this.HedImage.Size = new Size(507, 90);
             this.HedImage.TabIndex = 0;
             this.HedImage.TabStop = false;
             this.HedImage.Click += new EventHandler(this.HedImage_Click);
@@ -111,36 +111,36 @@ namespace PelleLia
 
         public Bitmap MaxImageNormal
         {
-            get { return Image1; }
+            get { return MaxImageNormal_; }
             set { 
-                Image1 = value;
+                MaxImageNormal_ = value;
                 SetImage();
             }
         }
 
         public Bitmap MaxImageHover
         {
-            get { return Image2; }
+            get { return MaxImageHover_; }
             set { 
-                Image2 = value;
+                MaxImageHover_ = value;
                 SetImage();
             }
         }
 
         public Bitmap MiniImageNormal
         {
-            get { return Image3; }
+            get { return MiniImageNormal_; }
             set { 
-                Image3 = value;
+                MiniImageNormal_ = value;
                 SetImage();
             }
         }
 
         public Bitmap MiniImageHover
         {
-            get { return Image4; }
+            get { return MiniImageHover_; }
             set { 
-                Image4 = value;
+                MiniImageHover_ = value;
                 SetImage();
             }
         }
@@ -228,18 +228,18 @@ namespace PelleLia
         /// </summary>
         private void DrawMyLine()
         {
-            SolidBrush BrushWhite = new SolidBrush(this.BackColor);
+            SolidBrush BackBrush = new SolidBrush(this.BackColor);
             Graphics ObjG = this.CreateGraphics();
-            Pen CewLine2 = new Pen(LineColor, 1F);
+            Pen LinePen = new Pen(LineColor, 1F);
             Rectangle Board = new Rectangle(0, 0, this.Width - 1, this.Height - 1);
             Rectangle Board2 = new Rectangle(1, 1, this.Width - 2, this.Height - 2);
             // The fill covers the inside from (1,1) and the outline is drawn on the outermost
             // pixel row and column.
-            ObjG.FillRectangle(BrushWhite, Board2);
-            ObjG.DrawRectangle(CewLine2, Board);
+            ObjG.FillRectangle(BackBrush, Board2);
+            ObjG.DrawRectangle(LinePen, Board);
             ObjG.Dispose();
-            BrushWhite.Dispose();
-            CewLine2.Dispose();
+            BackBrush.Dispose();
+            LinePen.Dispose();
         }
 
         protected override void OnPaint(PaintEventArgs pe)

@@ -11,12 +11,12 @@ namespace PelleLia
     /// </summary>
     public class VelratixLinkLabel : Label
     {
-        Bitmap Image1;
-        Bitmap Image2;
-        Bitmap Image3;
-        Color Color1;
-        Color Color2;
-        Color Color3;
+        Bitmap NormalIcon_;
+        Bitmap HoverIcon_;
+        Bitmap DownIcon_;
+        Color NormalFontColor_;
+        Color HoverFontColor_;
+        Color DownFontColor_;
 
        
         /// <summary>
@@ -52,11 +52,11 @@ namespace PelleLia
         {
             get
             {
-                return Image1;
+                return NormalIcon_;
             }
             set
             {
-                Image1 = value;
+                NormalIcon_ = value;
                 // Every setter reapplies the current state at once, so a design-time change shows
                 // right away.
                 DoFontColor();
@@ -68,11 +68,11 @@ namespace PelleLia
         {
             get
             {
-                return Image2;
+                return HoverIcon_;
             }
             set
             {
-                Image2 = value;
+                HoverIcon_ = value;
                 DoFontColor();
             }
         }
@@ -81,11 +81,11 @@ namespace PelleLia
         {
             get
             {
-                return Image3;
+                return DownIcon_;
             }
             set
             {
-                Image3 = value;
+                DownIcon_ = value;
                 DoFontColor();
             }
         }
@@ -94,11 +94,11 @@ namespace PelleLia
         {
             get
             {
-                return Color1;
+                return NormalFontColor_;
             }
             set
             {
-                Color1 = value;
+                NormalFontColor_ = value;
                 DoFontColor();
             }
         }
@@ -107,11 +107,11 @@ namespace PelleLia
         {
             get
             {
-                return Color2;
+                return HoverFontColor_;
             }
             set
             {
-                Color2 = value;
+                HoverFontColor_ = value;
                 DoFontColor();
             }
         }
@@ -120,11 +120,11 @@ namespace PelleLia
         {
             get
             {
-                return Color3;
+                return DownFontColor_;
             }
             set
             {
-                Color3 = value;
+                DownFontColor_ = value;
                 DoFontColor();
             }
         }
@@ -135,9 +135,7 @@ namespace PelleLia
         /// </summary>
         private void DoFontLine()
         {
-            FontFamily MyFontFamily = Font.FontFamily;
-            float MySize = Font.Size;
-            Font MyFont = new Font(MyFontFamily,MySize,FontStyle.Underline);
+            Font MyFont = new Font(Font.FontFamily, Font.Size, FontStyle.Underline);
             Font = MyFont;
             if (LineFont != null) LineFont.Dispose();
             LineFont = MyFont;
@@ -147,9 +145,7 @@ namespace PelleLia
         /// </summary>
         private void UnDoFontLine()
         {
-            FontFamily MyFontFamily = Font.FontFamily;
-            float MySize =Font.Size;
-            Font MyFont = new Font(MyFontFamily, MySize, FontStyle.Regular);
+            Font MyFont = new Font(Font.FontFamily, Font.Size, FontStyle.Regular);
             Font = MyFont;
             if (LineFont != null) LineFont.Dispose();
             LineFont = MyFont;
@@ -164,11 +160,10 @@ namespace PelleLia
             {
                 case StateMode.Normal:
                     
-                    Color MyColor=NormalFontColor;
                     ForeColor = NormalFontColor;
                     if (NormalIcon != null)
                     {
-                        Image = (Image)NormalIcon;
+                        Image = NormalIcon;
                     }
 
                     UnDoFontLine();
@@ -179,11 +174,10 @@ namespace PelleLia
                     // underlines.
                     if (!IsMouseDown)
                     {
-                        Color MyColor2 = HoverFontColor;
                         ForeColor = HoverFontColor;
                         if (HoverIcon != null)
                         {
-                            Image = (Image)HoverIcon;
+                            Image = HoverIcon;
                         }
                     }
 
@@ -196,11 +190,10 @@ namespace PelleLia
                     // MouseDown set the mode.
                     if (IsMouseDown)
                     {
-                        Color MyColor3 = DownFontColor;
                         ForeColor = DownFontColor;
                         if (DownIcon != null)
                         {
-                            Image = (Image)DownIcon;
+                            Image = DownIcon;
                         }
 
                     }
@@ -210,11 +203,10 @@ namespace PelleLia
                     break;
                 default:
 
-                    Color MyColor4 = NormalFontColor;
                     ForeColor = NormalFontColor;
                     if (NormalIcon != null)
                     {
-                        Image = (Image)NormalIcon;
+                        Image = NormalIcon;
                     }
 
 
@@ -231,7 +223,7 @@ namespace PelleLia
 
         }
 
-        private void VelratixListItem_MouseDown(object sender, MouseEventArgs e)
+        private void VelratixLinkLabel_MouseDown(object sender, MouseEventArgs e)
         {
             IsMouseDown = true;
             MyMode = StateMode.Down;
@@ -239,7 +231,7 @@ namespace PelleLia
 
         }
 
-        private void VelratixListItem_MouseUp(object sender, MouseEventArgs e)
+        private void VelratixLinkLabel_MouseUp(object sender, MouseEventArgs e)
         {
             IsMouseDown = false;
             // Release returns to Normal even with the pointer still over the label, until the next
@@ -248,7 +240,7 @@ namespace PelleLia
             DoFontColor();
         }
 
-        private void VelratixListItem_MouseMove(object sender, MouseEventArgs e)
+        private void VelratixLinkLabel_MouseMove(object sender, MouseEventArgs e)
         {
 
             // Runs on every mouse move, so the font is rebuilt and replaced repeatedly while the
@@ -257,7 +249,7 @@ namespace PelleLia
             DoFontColor();
         }
 
-        private void VelratixListItem_MouseLeave(object sender, EventArgs e)
+        private void VelratixLinkLabel_MouseLeave(object sender, EventArgs e)
         {
             MyMode = StateMode.Normal;
             DoFontColor();
@@ -284,10 +276,10 @@ namespace PelleLia
             // VelratixLinkLabel
             // 
             this.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.MouseLeave += new System.EventHandler(this.VelratixListItem_MouseLeave);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.VelratixListItem_MouseMove);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.VelratixListItem_MouseDown);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.VelratixListItem_MouseUp);
+            this.MouseLeave += new System.EventHandler(this.VelratixLinkLabel_MouseLeave);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.VelratixLinkLabel_MouseMove);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.VelratixLinkLabel_MouseDown);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.VelratixLinkLabel_MouseUp);
             this.ResumeLayout(false);
 
         }

@@ -55,13 +55,13 @@ namespace PelleLia
             // PurpleStyle
             // 
             this.PurpleStyle.BackColor = Color.BlueViolet;
-            this.PurpleStyle.Location = new Point(0x113, 0x97);
+            this.PurpleStyle.Location = new Point(275, 151);
             this.PurpleStyle.Name = "PurpleStyle";
-            this.PurpleStyle.OnDownColor = Color.FromArgb(0xb8, 0xb2, 0xdb);
+            this.PurpleStyle.OnDownColor = Color.FromArgb(184, 178, 219);
             this.PurpleStyle.OnDownImage = (Bitmap)resources.GetObject("PurpleStyle.OnDownImage");
-            this.PurpleStyle.OnMoveColor = Color.FromArgb(0xcc, 0xc7, 0xe5);
+            this.PurpleStyle.OnMoveColor = Color.FromArgb(204, 199, 229);
             this.PurpleStyle.OnMoveImage = (Bitmap)resources.GetObject("PurpleStyle.OnMoveImage");
-            this.PurpleStyle.OnNormalColor = Color.FromArgb(0xb8, 0xb2, 0xdb);
+            this.PurpleStyle.OnNormalColor = Color.FromArgb(184, 178, 219);
             this.PurpleStyle.OnNormalImage = (Bitmap)resources.GetObject("PurpleStyle.OnNormalImage");
             this.PurpleStyle.RepeatMode = Repeat.RepeatX;
             this.PurpleStyle.Size = new Size(20, 20);

@@ -70,7 +70,7 @@ namespace PelleLia
         /// True from a left press until any button is released. It keeps hover moves from replacing
         /// the pressed picture while the mouse is held down.
         /// </summary>
-        private bool DownOf;
+        private bool IsMouseDown;
 
         #region OnNormalColor
 
@@ -378,7 +378,7 @@ namespace PelleLia
                 case StateMode.Hover:
                     // Moves while the button is pressed still set Hover, so this test keeps the
                     // pressed picture showing.
-                    if (!DownOf)
+                    if (!IsMouseDown)
                     {
                         if(!NonMove)
                         {
@@ -420,7 +420,7 @@ namespace PelleLia
             // Only the left button enters the pressed state.
             if (mevent.Button == MouseButtons.Left)
             {
-                this.DownOf = true;
+                this.IsMouseDown = true;
                 this.MyMode = StateMode.Down;
                 this.DoDraw();
             }
@@ -432,7 +432,7 @@ namespace PelleLia
             // Releasing any button returns to Normal, even over the control. The hover picture
             // comes back on the next move.
             this.MyMode = StateMode.Normal;
-            DownOf = false;
+            IsMouseDown = false;
             this.DoDraw();
         }
 
