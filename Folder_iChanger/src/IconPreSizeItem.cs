@@ -74,31 +74,30 @@ namespace Folder_iChanger
             if (this.Icon == null) return;
            
             string size = this.Icon.Width.ToString()+"×"+this.Icon.Height.ToString();
-           Font  FontD = new Font("tahoma", 8);
+           Font  LabelFont = new Font("tahoma", 8);
            Bitmap image = new Bitmap(this.Width, this.Height);
            Graphics gp = Graphics.FromImage(image);
            // Approximates the label width as one character per font size minus one point, then
            // centers it. Integer division halves the width, so for "256×256" at width 135: 67 -
            // 7*7/2 = 42.5.
-           float StrStart_x = this.Width / 2 - (size.Length * (FontD.Size - 1)) / 2;
-           PointF F = new PointF(StrStart_x, image.Height-16);
-           Color Color1 = Color.FromArgb(130, 188, 234);
-           Color Color2 = Color.FromArgb(100, 130, 188, 234);
+           float StrStart_x = this.Width / 2 - (size.Length * (LabelFont.Size - 1)) / 2;
+           PointF LabelPlace = new PointF(StrStart_x, image.Height-16);
+           Color LineColor = Color.FromArgb(130, 188, 234);
+           Color FadedLineColor = Color.FromArgb(100, 130, 188, 234);
            // One-pixel underline 18 pixels above the bottom, inset 15 pixels at each side, just
            // above the label drawn 16 pixels from the bottom.
-           Rectangle Rectangle1 = new Rectangle(15, this.Height - 18, this.Width -30 , 1);
-           LinearGradientBrush lgb = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), Color1, Color2, LinearGradientMode.Horizontal);
-           LinearGradientBrush lgb2 = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), Color2, Color1, LinearGradientMode.Horizontal);
+           Rectangle LineRectangle = new Rectangle(15, this.Height - 18, this.Width -30 , 1);
+           LinearGradientBrush LineBrush = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), LineColor, FadedLineColor, LinearGradientMode.Horizontal);
            // A new bitmap starts transparent, so the back color is painted underneath.
            SolidBrush BackBrush = new SolidBrush(this.BackColor);
            SolidBrush TextBrush = new SolidBrush(System.Drawing.Color.Black);
            gp.FillRectangle(BackBrush, 0, 0, this.Width, this.Height);
-           gp.FillRectangle(lgb, Rectangle1);
-           gp.DrawString(size, FontD, TextBrush, F);
+           gp.FillRectangle(LineBrush, LineRectangle);
+           gp.DrawString(size, LabelFont, TextBrush, LabelPlace);
            Image OldImage = this.BackgroundImage;
             this.BackgroundImage =image;
            if (OldImage != null) OldImage.Dispose();
-           foreach (IDisposable Used in new IDisposable[] { gp, FontD, lgb, lgb2, BackBrush, TextBrush }) Used.Dispose();
+           foreach (IDisposable Used in new IDisposable[] { gp, LabelFont, LineBrush, BackBrush, TextBrush }) Used.Dispose();
         }
 
         private void IconPreSizeItem_Click(object sender, EventArgs e)

@@ -172,22 +172,18 @@ namespace Folder_iChanger {
 
 			int MyFilterIndex = 0;
 			string MyFilter = @"(Png)|*.Png|(Jpg)|*.Jpg|(Bmp)|*.Bmp";
-			System.Drawing.Imaging.ImageFormat MyFormatImage = System.Drawing.Imaging.ImageFormat.Png;
 
 			// ImageTypeList only preselects the dialog filter. FilterIndex is 1-based, so list
 			// index 0 (Png) maps to filter 1.
 			switch (ImageTypeList.SelectedIndex) {
 				case 0:
 					MyFilterIndex = 1;
-					MyFormatImage = System.Drawing.Imaging.ImageFormat.Png;
 					break;
 				case 1:
 					MyFilterIndex = 2;
-					MyFormatImage = System.Drawing.Imaging.ImageFormat.Jpeg;
 					break;
 				case 2:
 					MyFilterIndex = 3;
-					MyFormatImage = System.Drawing.Imaging.ImageFormat.Bmp;
 					break;
 			}
 

@@ -54,9 +54,7 @@ namespace Folder_iChanger
                 // The stream stays open because a Bitmap created from a stream needs that stream
                 // for as long as the bitmap is used.
                 MemoryStream MS = new MemoryStream(TheImage);
-                Bitmap BB = new Bitmap(MS);
-
-                return BB;
+                return new Bitmap(MS);
             }
 
             return null;
@@ -70,21 +68,21 @@ namespace Folder_iChanger
         {
             if (MyListView.Items.Count != 0)
             {
-                Color MyL1 = Color.FromArgb(199, 249, 212);
+                Color StripeColor = Color.FromArgb(199, 249, 212);
                 // The flag flips on every row, so the colour depends only on the row index and not
                 // on any earlier colours.
-                bool IsChgnage = false;
+                bool IsOddRow = false;
                 for (int i = 0; i < MyListView.Items.Count; ++i)
                 {
-                    if (IsChgnage)
+                    if (IsOddRow)
                     {
-                        MyListView.Items[i].BackColor = MyL1;
-                        IsChgnage = false;
+                        MyListView.Items[i].BackColor = StripeColor;
+                        IsOddRow = false;
                     }
                     else
                     {
                         MyListView.Items[i].BackColor = Color.White;
-                        IsChgnage = true;
+                        IsOddRow = true;
                     }
                 }
             }
@@ -157,8 +155,7 @@ namespace Folder_iChanger
                 // The control that got the MouseDown holds the mouse capture. The capture must be
                 // released before the fake caption click, or the system move loop will not start.
                 ReleaseCapture();
-                IntPtr iptr = MyForm.Handle;
-                SendMessage(iptr, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                SendMessage(MyForm.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 
@@ -171,9 +168,7 @@ namespace Folder_iChanger
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 ReleaseCapture();
-                IntPtr iptr = MyForm.Handle;
-                
-                SendMessage(iptr, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                SendMessage(MyForm.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
     }

@@ -308,17 +308,16 @@ namespace Folder_iChanger
             // FORCEWRITE makes the shell write the settings even if the folder already has a
             // desktop.ini; the READ bit is added alongside it.
             uint dwReadWrite = FCS_FORCEWRITE | FCS_READ;
-            string pszPath = FolderPath;
-            SHGetSetFolderCustomSettings(ref fcs, pszPath, dwReadWrite);
+            SHGetSetFolderCustomSettings(ref fcs, FolderPath, dwReadWrite);
         }
 
         public void RefreshWindowsEXP()
         {
             // Three notifications are sent with no item, which asks every shell view to reload its
             // icons and directory contents.
-            SHChangeNotify(HChangeNotifyEventID.SHCNE_ALLEVENTS, HChangeNotifyFlags.SHCNF_DWORD, new IntPtr(0), new IntPtr(0));
-            SHChangeNotify(HChangeNotifyEventID.SHCNE_ASSOCCHANGED, HChangeNotifyFlags.SHCNF_IDLIST, new IntPtr(0), new IntPtr(0));
-            SHChangeNotify(HChangeNotifyEventID.SHCNE_UPDATEDIR, HChangeNotifyFlags.SHCNF_IDLIST, new IntPtr(0), new IntPtr(0));
+            SHChangeNotify(HChangeNotifyEventID.SHCNE_ALLEVENTS, HChangeNotifyFlags.SHCNF_DWORD, IntPtr.Zero, IntPtr.Zero);
+            SHChangeNotify(HChangeNotifyEventID.SHCNE_ASSOCCHANGED, HChangeNotifyFlags.SHCNF_IDLIST, IntPtr.Zero, IntPtr.Zero);
+            SHChangeNotify(HChangeNotifyEventID.SHCNE_UPDATEDIR, HChangeNotifyFlags.SHCNF_IDLIST, IntPtr.Zero, IntPtr.Zero);
         }
 
         static void WriteValue(string iniSection, string iniKey, string iniValue, string iniFilePath)

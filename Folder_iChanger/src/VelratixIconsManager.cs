@@ -13,44 +13,44 @@ namespace Folder_iChanger
        /// </summary>
        public Icon[] GetAllIconSize(Icon MyIcon,bool SortDESC )
        {
-           int[] ZZ = null;
+           int[] Sizes = null;
            try
            {
-               ZZ = this.SizesOf(MyIcon, SortDESC);
+               Sizes = this.SizesOf(MyIcon, SortDESC);
            }
            catch { }
 
            // An icon whose sizes cannot be read yields null, not an empty array.
-           if (ZZ == null || ZZ.Length < 1)
+           if (Sizes == null || Sizes.Length < 1)
                return null;
-           List<Icon> TT = new List<Icon>();
+           List<Icon> Icons = new List<Icon>();
 
            try
            {
                // The large image goes first when present; without it the null Bitmap makes
                // BitmapToIcon throw and nothing is added.
-               TT.Add(this.BitmapToIcon(this.ExtractVistaIcon(MyIcon)));
+               Icons.Add(this.BitmapToIcon(this.ExtractVistaIcon(MyIcon)));
            }
            catch { }
 
-           foreach (int z in ZZ)
+           foreach (int IconWidth in Sizes)
            {
                try
                {
-                   Size PK = new Size(z, z);
-                   Icon GG = new Icon(MyIcon, PK);
+                   Size IconSize = new Size(IconWidth, IconWidth);
+                   Icon SizedIcon = new Icon(MyIcon, IconSize);
 
                    // new Icon(icon, size) picks the nearest image, so only exact matches are kept.
-                   if (GG.Size == PK)
-                       TT.Add(GG);
+                   if (SizedIcon.Size == IconSize)
+                       Icons.Add(SizedIcon);
                    else
-                       GG.Dispose();
+                       SizedIcon.Dispose();
                }
                catch { }
            }
 
-           if (TT.Count > 0)
-               return TT.ToArray();
+           if (Icons.Count > 0)
+               return Icons.ToArray();
 
            return null;
        }
@@ -59,17 +59,17 @@ namespace Folder_iChanger
        /// </summary>
        public int[] SizesOf(Icon MyIcon, bool SortDESC)
        {
-           List<int> LL = new List<int>();
-           Icon[] ICCC = null;
+           List<int> Widths = new List<int>();
+           Icon[] Images = null;
            try
            {
-               ICCC = VelratixIcons.SplitIcon(MyIcon);
-               foreach (Icon II in ICCC)
+               Images = VelratixIcons.SplitIcon(MyIcon);
+               foreach (Icon ImageIcon in Images)
                {
                    // Images of one width with different color depths count once.
-                   if (!LL.Contains(II.Width))
-                       LL.Add(II.Width);
-                   II.Dispose();
+                   if (!Widths.Contains(ImageIcon.Width))
+                       Widths.Add(ImageIcon.Width);
+                   ImageIcon.Dispose();
 
                }
            }
@@ -77,20 +77,20 @@ namespace Folder_iChanger
            {
            }
            // A failed split leaves the list empty or partial, so an empty array can be returned.
-           LL.Sort();
+           Widths.Sort();
            if (!SortDESC)
            {
-               return LL.ToArray();
+               return Widths.ToArray();
            }
            else
            {
-               List<int> ll2 = new List<int>();
+               List<int> Descending = new List<int>();
                //-----العكس
-               for (int g = LL.Count - 1; g >= 0; g--)
+               for (int i = Widths.Count - 1; i >= 0; i--)
                {
-                   ll2.Add(LL[g]);
+                   Descending.Add(Widths[i]);
                }
-               return ll2.ToArray();
+               return Descending.ToArray();
 
            }
        }
@@ -99,20 +99,20 @@ namespace Folder_iChanger
        /// </summary>
        public Icon GetFirstIcon(Icon MyIcon)
        {
-           List<Icon> I = new List<Icon>();
+           List<Icon> Icons = new List<Icon>();
            try
            {
                // AddRange throws when GetAllIconSize returns null, which ends with null here.
-               I.AddRange(this.GetAllIconSize(MyIcon, true));
+               Icons.AddRange(this.GetAllIconSize(MyIcon, true));
            }
            catch { }
-           if (I.Count > 0)
-               return I[0];
+           if (Icons.Count > 0)
+               return Icons[0];
            return null;
        }
        public Icon[] GetAllIconSize(String FilePath, bool SortDESC)
        {
-           using (Icon I = new Icon(FilePath)) { return this.GetAllIconSize(I, SortDESC); }
+           using (Icon FileIcon = new Icon(FilePath)) { return this.GetAllIconSize(FileIcon, SortDESC); }
 
        }
        /// <summary>
@@ -120,18 +120,18 @@ namespace Folder_iChanger
        /// </summary>
        public Bitmap[] IconListToBitmapList(Icon[] MyIcons)
        {
-           List<Bitmap> BB = new List<Bitmap>();
+           List<Bitmap> Bitmaps = new List<Bitmap>();
            // MyIcons must not be null; icons that fail to convert are left out.
-           foreach (Icon II in MyIcons)
+           foreach (Icon MyIcon in MyIcons)
            {
                try
                {
-                   BB.Add(II.ToBitmap());
+                   Bitmaps.Add(MyIcon.ToBitmap());
                }
                catch { }
            }
-           if (BB.Count > 0)
-               return BB.ToArray();
+           if (Bitmaps.Count > 0)
+               return Bitmaps.ToArray();
            return null;
        }
        /// <summary>
@@ -141,47 +141,47 @@ namespace Folder_iChanger
        {
            if (FilePath == string.Empty)
                return null;
-           Icon I = null;
+           Icon MyIcon = null;
            try
            {
-               I = new Icon(FilePath);
+               MyIcon = new Icon(FilePath);
 
            }
            catch {
 
            }
 
-           return I;
+           return MyIcon;
        }
        /// <summary>
        /// Return Icons From exe file
        /// </summary>
        public Icon[] GetIconsFromExeFile(String FilePath)
        {
-           List<Icon> II = new List<Icon>();
+           List<Icon> Icons = new List<Icon>();
            if (FilePath == string.Empty)
                return null;
            try
            {
-               VelratixIcons MM = new VelratixIcons(FilePath);
-               if (MM.IconCount > 0)
+               VelratixIcons ExeIcons = new VelratixIcons(FilePath);
+               if (ExeIcons.IconCount > 0)
                {
-                   for (int h = 0; h < MM.IconCount; h++)
+                   for (int i = 0; i < ExeIcons.IconCount; i++)
                    {
                        // A failing index is skipped and the remaining icons are still collected.
                        try
                        {
-                           II.Add(MM.GetIcon(h));
+                           Icons.Add(ExeIcons.GetIcon(i));
                        }
                        catch { }
                    }
                }
-               MM.Dispose();
+               ExeIcons.Dispose();
            }
            catch { }
            // Returns null rather than an empty array when nothing could be read.
-           if (II.Count > 0)
-               return II.ToArray();
+           if (Icons.Count > 0)
+               return Icons.ToArray();
            return null;
        }
        /// <summary>
@@ -201,8 +201,7 @@ namespace Folder_iChanger
            // The Icon from FromHandle does not own this handle, so disposing the Icon does not
            // release it.
            IntPtr Hicon = MyImage.GetHicon();
-           Icon I = Icon.FromHandle(Hicon);
-           return I;
+           return Icon.FromHandle(Hicon);
        }
 
        #region Members of IDisposable
@@ -269,7 +268,7 @@ namespace Folder_iChanger
        }
        public Icon ExtractVistaIconAsIcon(Icon icoIcon)
        {
-           Icon ICC = null;
+           Icon VistaIcon = null;
            try
            {
                byte[] srcBuf = null;
@@ -304,7 +303,7 @@ namespace Folder_iChanger
                        writer.Write(22);
                        writer.Write(srcBuf, iImageOffset, iImageSize);
                        destStream.Seek(0, SeekOrigin.Begin);
-                       ICC = new Icon(destStream);
+                       VistaIcon = new Icon(destStream);
                        break;
                    }
                }
@@ -313,7 +312,7 @@ namespace Folder_iChanger
            {
                return null;
            }
-           return ICC;
+           return VistaIcon;
        }
     }
 }

@@ -145,22 +145,21 @@ namespace Folder_iChanger
 
         private void TextMsgBr()
         {
-            int val = 0;
-            int len = MsgText.Length;
+            int LineCount = 0;
             try
             {
                 // Line count is the ceiling of length / 45. For example, 200 characters gives 4,
                 // and since 4 * 45 = 180 < 200, it becomes 5 lines.
-                val = len / 45;
+                LineCount = MsgText.Length / 45;
             }
             catch { }
 
-            if (val * 45 < MsgText.Length) { val++; }
+            if (LineCount * 45 < MsgText.Length) { LineCount++; }
             // Up to 3 lines fit the 64-pixel label from LoadSttings, so only longer text grows the
             // form. At 5 lines the label is 75 high, and the form is 32 + 75 + 48 = 155.
-            if (val > 3)
+            if (LineCount > 3)
             {
-                TheMsg.Height = 15 * val;
+                TheMsg.Height = 15 * LineCount;
                 this.Height = this.TheMsg.Top + this.TheMsg.Height + 48;
                 TheMsgIcon.Top = this.TheMsg.Top + this.TheMsg.Height / 2 - this.TheMsgIcon.Height / 2;
             }
@@ -194,20 +193,20 @@ namespace Folder_iChanger
         {
             // Vertically centers the 32-pixel buttons on BImage. With the designer values, 102 +
             // 45 / 2 - 16 = 108.
-            int o = BImage.Top + BImage.Height / 2 - 16;
+            int ButtonsTop = BImage.Top + BImage.Height / 2 - 16;
 
             switch (MsgBoxButtons)
             {
                 case MessageBoxButtons.OK:
                     {
-                        OkBut.Top = o;
+                        OkBut.Top = ButtonsTop;
                         OkBut.Left = this.Width / 2 - OkBut.Width / 2;
                     }
                     break;
 
                 case MessageBoxButtons.OKCancel:
                     {
-                        CancBut.Top = o; OkBut.Top = o;
+                        CancBut.Top = ButtonsTop; OkBut.Top = ButtonsTop;
 
                         // Centers the pair on the form with a 12-pixel gap. At width 386, OK
                         // starts at 97 and Cancel at 199.
@@ -218,7 +217,7 @@ namespace Folder_iChanger
 
                 case MessageBoxButtons.YesNo:
                     {
-                        YesBut.Top = o; NoBut.Top = o;
+                        YesBut.Top = ButtonsTop; NoBut.Top = ButtonsTop;
 
                         YesBut.Left = this.Width / 2 - 6 - YesBut.Width;
                         NoBut.Left = YesBut.Left + YesBut.Width + 6;
@@ -227,7 +226,7 @@ namespace Folder_iChanger
 
                 case MessageBoxButtons.YesNoCancel:
                     {
-                        YesBut.Top = o; NoBut.Top = o; CancBut.Top = o;
+                        YesBut.Top = ButtonsTop; NoBut.Top = ButtonsTop; CancBut.Top = ButtonsTop;
 
                         // Three buttons in a row with 6-pixel gaps. At width 386, Yes starts at
                         // 193 - 68 - 34 - 18 = 73, No at 147 and Cancel at 221.
