@@ -32,10 +32,10 @@ namespace Folder_iChanger
                 return;
             }
             this.ShowZoomOutCursor();
-            Bitmap _Icon = this.ZoomingIcon.ToBitmap();
-            this.IconShowing_Image.Image = _Icon;
-            this.IconShowing_Image.Width = _Icon.Width;
-            this.IconShowing_Image.Height = _Icon.Height;
+            Bitmap IconImage = this.ZoomingIcon.ToBitmap();
+            this.IconShowing_Image.Image = IconImage;
+            this.IconShowing_Image.Width = IconImage.Width;
+            this.IconShowing_Image.Height = IconImage.Height;
 
             this.IconShowing_Image.Top = this.Image_H.Height + 4;
             this.IconShowing_Image.Left = 4;

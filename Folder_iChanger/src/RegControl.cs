@@ -55,24 +55,24 @@ namespace Folder_iChanger
 
         public void SetOpenWithAsDefCommand()
         {
-            VelratixFileTypeReg MyFtR_ = new VelratixFileTypeReg();
+            VelratixFileTypeReg MyFileTypeReg = new VelratixFileTypeReg();
             try
             {
-                MyFtR_.SetDefaultCommand("dllfile", "OpenWith");
+                MyFileTypeReg.SetDefaultCommand("dllfile", "OpenWith");
             }
             catch
             {
             }
             try
             {
-                MyFtR_.SetDefaultCommand("scrfile", "OpenWith");
+                MyFileTypeReg.SetDefaultCommand("scrfile", "OpenWith");
             }
             catch
             {
             }
             try
             {
-                MyFtR_.SetDefaultCommand("ocxfile", "OpenWith");
+                MyFileTypeReg.SetDefaultCommand("ocxfile", "OpenWith");
             }
             catch
             {
@@ -97,7 +97,7 @@ namespace Folder_iChanger
 
         public void SetMenuCommand(string FileExtension, string CommandName)
         {
-            VelratixFileTypeReg MyFtR_ = new VelratixFileTypeReg();
+            VelratixFileTypeReg MyFileTypeReg = new VelratixFileTypeReg();
             try
             {
                 // Removing any existing entry first means repeated calls leave a single entry
@@ -105,8 +105,8 @@ namespace Folder_iChanger
                 RemoveMenuCommand(FileExtension);
                 // The command runs the 32-bit executable with the clicked item quoted as its only
                 // argument, so paths with spaces survive.
-                MyFtR_.AddCommand(FileExtension, "QuavoLinFolderIconChanger", CommandName, '"' + MyConst.File32Path + '"' + " " + '"' + "%1" + '"');
-                MyFtR_.SetCommandIcon(FileExtension, "QuavoLinFolderIconChanger", MyConst.File32Path, 0);
+                MyFileTypeReg.AddCommand(FileExtension, "QuavoLinFolderIconChanger", CommandName, '"' + MyConst.File32Path + '"' + " " + '"' + "%1" + '"');
+                MyFileTypeReg.SetCommandIcon(FileExtension, "QuavoLinFolderIconChanger", MyConst.File32Path, 0);
             }
             catch
             {
@@ -115,10 +115,10 @@ namespace Folder_iChanger
 
         public void RemoveMenuCommand(string FileExtension)
         {
-            VelratixFileTypeReg MyFtR_ = new VelratixFileTypeReg();
+            VelratixFileTypeReg MyFileTypeReg = new VelratixFileTypeReg();
             try
             {
-                MyFtR_.RemoveCommand(FileExtension, "QuavoLinFolderIconChanger");
+                MyFileTypeReg.RemoveCommand(FileExtension, "QuavoLinFolderIconChanger");
             }
             catch
             {

@@ -31,19 +31,19 @@ namespace Folder_iChanger
         {
             try
             {
-                DirectoryInfo MyF = new DirectoryInfo(FolderPath);
+                DirectoryInfo MyFolder = new DirectoryInfo(FolderPath);
                 // The path is added before its subfolders are listed, so a folder always comes
                 // before its children and a folder that cannot be listed is still returned.
                 TempList.Add(FolderPath);
-                if (MyF.GetDirectories().Length>0)
+                if (MyFolder.GetDirectories().Length>0)
                 {
                    if (WithSubFolders==true)
                    {
-                        foreach (DirectoryInfo Sf in MyF.GetDirectories())
+                        foreach (DirectoryInfo SubFolder in MyFolder.GetDirectories())
                         {
                             // Recursion is depth-first; a failure in one subtree is swallowed
                             // there and the rest of the walk goes on.
-                            Get_Folders(Sf.FullName, ref TempList, WithSubFolders);
+                            Get_Folders(SubFolder.FullName, ref TempList, WithSubFolders);
                         }
                    }
                    
