@@ -10,7 +10,7 @@ namespace PelleLia
     public class VelratixEmptyButton : VelratixStandardButton
     {
 
-        private VelratixButtonStyle MyBstyle_;
+        private VelratixButtonStyle MyStyle_;
         private IContainer components;
         public VelratixEmptyButton()
         {
@@ -23,10 +23,10 @@ namespace PelleLia
         /// </summary>
         protected VelratixButtonStyle MyStyle
         {
-            get { return MyBstyle_; }
+            get { return MyStyle_; }
             set
             {
-                MyBstyle_ = value;
+                MyStyle_ = value;
                 ReStyleButton();
             }
         }
